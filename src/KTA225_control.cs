@@ -409,6 +409,7 @@ namespace HID_PnP_Demo
                     buttonT18.Enabled = true;
                     buttonT19.Enabled = true;
                     buttonT20.Enabled = true;
+                    orTest.Enabled = true;
                 }
             }
         }//close btnOpenPort function

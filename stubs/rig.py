@@ -9,7 +9,7 @@
   "@HBC RD", "@HBC WR record", "@HBC VER", "@HBC ST", "@HBC UP".
 The relays switch the unit's sensors, so all three share one state. The operator's hands are
 lines written to the FIFO RIG_DIR/control, e.g. "earth 300" or "ctl25 27.5"; "reset" restores
-the defaults and "show" prints the settings.
+the defaults and the unit's first record, "show" prints the settings and relays.
 """
 import os, select, struct, sys, time
 
@@ -31,7 +31,8 @@ DEFAULTS = {
 }
 settings = dict(DEFAULTS)
 relays = [False] * 9          # index 1..8
-record = "8445,0001,1912,CT10,1,450,10,C"
+RECORD = "8445,0001,1912,CT10,1,450,10,C"
+record = RECORD
 version = "3.10"
 status = "E0"
 
@@ -100,17 +101,20 @@ def unit(line):
 
 
 def control(line):
+    global record
     words = line.split()
     if not words:
         return
     if words[0] == "reset":
         settings.update(DEFAULTS)
+        record = RECORD
     elif words[0] in settings and len(words) == 2:
         settings[words[0]] = float(words[1])
     elif words[0] != "show":
         say("rig: unknown setting: " + line)
         return
-    say("rig: " + " ".join("%s=%g" % kv for kv in settings.items()))
+    say("rig: relays=%s " % "".join("1" if r else "0" for r in relays[1:])
+        + " ".join("%s=%g" % kv for kv in settings.items()))
 
 
 def open_port(name):

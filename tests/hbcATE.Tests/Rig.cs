@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HID_PnP_Demo.Tests
+{
+    /// <summary>
+    /// The stand-in rig started by stubs/rig-start: the operator's hands through its control FIFO,
+    /// and the relays as its console reports them.
+    /// </summary>
+    static class Rig
+    {
+        static readonly string dir = Environment.GetEnvironmentVariable("RIG_DIR") ?? "/tmp/hbc-rig";
+
+        /// <summary>Sends one line and returns the rig's answer on its console.</summary>
+        public static string Set(string line)
+        {
+            string log = Path.Combine(dir, "rig.log");
+            int before = File.ReadAllLines(log).Length;
+            using (FileStream fifo = new FileStream(Path.Combine(dir, "control"), FileMode.Open, FileAccess.Write, FileShare.ReadWrite)) {
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(line + "\n");
+                fifo.Write(bytes, 0, bytes.Length);
+            }
+            for (int i = 0; i < 200; i++) {
+                string[] lines = File.ReadAllLines(log);
+                string answer = lines.Skip(before).LastOrDefault(l => l.StartsWith("rig: "));
+                if (answer != null) return answer;
+                Thread.Sleep(10);
+            }
+            throw new TimeoutException("the rig did not answer " + line);
+        }
+
+        public static string Relays()
+        {
+            return Set("show").Split(' ')[1].Substring("relays=".Length);
+        }
+
+        public static string Console()
+        {
+            return File.ReadAllText(Path.Combine(dir, "rig.log"));
+        }
+
+        /// <summary>Opens the main window on a fresh log and opens both of its ports on the rig.</summary>
+        public static KTA225_control OpenPorts()
+        {
+            Set("reset");
+            KTA225_control station = Ui.OpenStation(Path.Combine(Path.GetTempPath(), "hbc-" + Guid.NewGuid().ToString("N") + ".csv"));
+            Ui.Get<ComboBox>(station, "COMSelectComboBox").Text = "/dev/ttyUSB0";
+            Ui.Get<ComboBox>(station, "ADCComBox").Text = "/dev/ttyUSB1";
+            Ui.Click(station, "btnOpenPort");
+            Assert.Equal("Close Ports", Ui.Get<Button>(station, "btnOpenPort").Text);
+            return station;
+        }
+    }
+}
