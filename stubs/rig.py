@@ -9,7 +9,8 @@
   "@HBC RD", "@HBC WR record", "@HBC VER", "@HBC ST", "@HBC UP".
 The relays switch the unit's sensors, so all three share one state. The operator's hands are
 lines written to the FIFO RIG_DIR/control, e.g. "earth 300" or "ctl25 27.5"; "reset" restores
-the defaults and the unit's first record, "show" prints the settings and relays.
+the defaults and the unit's first record, "show" prints the settings and relays, "unplug" silences
+the unit and "plug RECORD" connects a unit holding that record.
 """
 import os, select, struct, sys, time
 
@@ -35,6 +36,7 @@ RECORD = "8445,0001,1912,CT10,1,450,10,C"
 record = RECORD
 version = "3.10"
 status = "E0"
+plugged = True
 
 
 def say(text):
@@ -79,7 +81,7 @@ def temperatures():
 def unit(line):
     global record, status
     words = line.split(" ", 2)
-    if words[0] != "@HBC" or len(words) < 2:
+    if not plugged or words[0] != "@HBC" or len(words) < 2:
         return None
     cmd = words[1]
     if cmd == "RD":
@@ -101,13 +103,17 @@ def unit(line):
 
 
 def control(line):
-    global record
+    global record, plugged
     words = line.split()
     if not words:
         return
     if words[0] == "reset":
         settings.update(DEFAULTS)
-        record = RECORD
+        record, plugged = RECORD, True
+    elif words[0] == "unplug":
+        plugged = False
+    elif words[0] == "plug" and len(words) == 2:
+        record, plugged = words[1], True
     elif words[0] in settings and len(words) == 2:
         settings[words[0]] = float(words[1])
     elif words[0] != "show":

@@ -43,6 +43,24 @@ namespace HID_PnP_Demo.Tests
             return File.ReadAllText(Path.Combine(dir, "rig.log"));
         }
 
+        static bool linked;
+
+        /// <summary>
+        /// Starts the program's link to the unit as Program.Main does (once per run) and reads the
+        /// rig's unit afresh after a reset.
+        /// </summary>
+        public static void ConnectUnit()
+        {
+            Set("reset");
+            GlobalVar.ModeFlag = true;
+            if (!linked) HBCLink.Start(Properties.Settings.Default.UnitPort);
+            linked = true;
+            GlobalVar.EEReadRdy = false;
+            GlobalVar.EEpromReadFlag = true;
+            for (int i = 0; i < 500 && !GlobalVar.EEReadRdy; i++) Thread.Sleep(10);
+            Assert.Equal("8445,0001,1912,CT10,1,450,10,C", GlobalVar.GlobEEpromCurrent);
+        }
+
         /// <summary>Opens the main window on a fresh log and opens both of its ports on the rig.</summary>
         public static KTA225_control OpenPorts()
         {

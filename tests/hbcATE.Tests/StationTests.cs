@@ -85,5 +85,18 @@ namespace HID_PnP_Demo.Tests
             Assert.Equal("True", lines[2].Split(new[] { ", " }, StringSplitOptions.None)[10]);
             Assert.Equal(new[] { "Do you wish to save test results?" }, Ui.Messages);
         }
+    
+        [Fact]
+        public void AutoSequenceIsRefusedWithoutASerialFromTheUnit()
+        {
+            GlobalVar.GlobEEpromCurrent = null;
+            Ui.Run(() => {
+                KTA225_control station = Ui.OpenStation(null);
+                Ui.Get<CheckBox>(station, "checkBoxAuto").Checked = true;
+                Ui.Click(station, "buttonStart");
+                Assert.Equal("", Ui.Get<TextBox>(station, "serialBox").Text);
+            });
+            Assert.Equal(new[] { "EEPROM SERIAL not setup, test cancelled" }, Ui.Messages);
+        }
     }
 }
