@@ -98,5 +98,19 @@ namespace HID_PnP_Demo.Tests
             });
             Assert.Equal(new[] { "EEPROM SERIAL not setup, test cancelled" }, Ui.Messages);
         }
+    
+        [Fact]
+        public void TestHelpFileLiesBesideTheProgramAndHoverShowsTheTip()
+        {
+            string help = Path.Combine(Path.GetDirectoryName(new Uri(typeof(KTA225_control).Assembly.CodeBase).LocalPath), "hbcATEhelp.chm");
+            Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(help), 0, 4));
+            Ui.Run(() => {
+                KTA225_control station = Ui.OpenStation(null);
+                Ui.Call(station, "btnHelp_MouseHover", null, EventArgs.Empty);
+                Assert.True(Ui.Get<Label>(station, "lbl_helpTip").Visible);
+                Ui.Call(station, "btnHelp_MouseLeave", null, EventArgs.Empty);
+                Assert.False(Ui.Get<Label>(station, "lbl_helpTip").Visible);
+            });
+        }
     }
 }
