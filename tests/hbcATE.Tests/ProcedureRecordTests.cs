@@ -29,11 +29,6 @@ namespace HID_PnP_Demo.Tests
             if (File.Exists(kept)) File.Move(kept, saved);
         }
 
-        static string Text(Control dialog, string name)
-        {
-            return dialog.Controls.Find(name, true)[0].Text;
-        }
-
         static void Set(Control dialog, string name, string text)
         {
             dialog.Controls.Find(name, true)[0].Text = text;
@@ -63,7 +58,7 @@ namespace HID_PnP_Demo.Tests
 
                 ProceedureRec next = Open();
                 Assert.Equal(new[] { "C-17", "09:30:00", "Rex", "Canine", "left side" },
-                    new[] { Text(next, "textCaseID"), Text(next, "textTime"), Text(next, "textName"), Text(next, "comboSpecies"), Text(next, "richTextNotes") });
+                    new[] { Ui.Text(next, "textCaseID"), Ui.Text(next, "textTime"), Ui.Text(next, "textName"), Ui.Text(next, "comboSpecies"), Ui.Text(next, "richTextNotes") });
                 Assert.Equal(7m, Ui.Get<NumericUpDown>(next, "numAge").Value);
                 Assert.Equal(12.5m, Ui.Get<NumericUpDown>(next, "numWeight").Value);
                 Assert.True(Ui.Get<TextBox>(next, "textCaseID").Enabled);
@@ -79,8 +74,8 @@ namespace HID_PnP_Demo.Tests
                 Set(dialog, "textDate", "01/01/2000");
                 Set(dialog, "textTime", "00:00:00");
                 Set(dialog, "textCaseID", "C-18");
-                Assert.Equal(DateTime.Today.ToString("dd/MM/yyy"), Text(dialog, "textDate"));
-                Assert.NotEqual("00:00:00", Text(dialog, "textTime"));
+                Assert.Equal(DateTime.Today.ToString("dd/MM/yyy"), Ui.Text(dialog, "textDate"));
+                Assert.NotEqual("00:00:00", Ui.Text(dialog, "textTime"));
                 Ui.Click(dialog, "butCancel");
             });
             Assert.False(File.Exists(saved));

@@ -14,11 +14,11 @@ namespace HID_PnP_Demo.Tests
     static class Rig
     {
         static readonly string dir = Environment.GetEnvironmentVariable("RIG_DIR") ?? "/tmp/hbc-rig";
+        static readonly string log = Path.Combine(dir, "rig.log");
 
         /// <summary>Sends one line and returns the rig's answer on its console.</summary>
         public static string Set(string line)
         {
-            string log = Path.Combine(dir, "rig.log");
             int before = File.ReadAllLines(log).Length;
             using (FileStream fifo = new FileStream(Path.Combine(dir, "control"), FileMode.Open, FileAccess.Write, FileShare.ReadWrite)) {
                 byte[] bytes = System.Text.Encoding.ASCII.GetBytes(line + "\n");
@@ -40,7 +40,7 @@ namespace HID_PnP_Demo.Tests
 
         public static string Console()
         {
-            return File.ReadAllText(Path.Combine(dir, "rig.log"));
+            return File.ReadAllText(log);
         }
 
         static bool linked;
@@ -65,7 +65,7 @@ namespace HID_PnP_Demo.Tests
         public static KTA225_control OpenPorts()
         {
             Set("reset");
-            KTA225_control station = Ui.OpenStation(Path.Combine(Path.GetTempPath(), "hbc-" + Guid.NewGuid().ToString("N") + ".csv"));
+            KTA225_control station = Ui.OpenStation(Ui.NewLog());
             Ui.Get<ComboBox>(station, "COMSelectComboBox").Text = "/dev/ttyUSB0";
             Ui.Get<ComboBox>(station, "ADCComBox").Text = "/dev/ttyUSB1";
             Ui.Click(station, "btnOpenPort");

@@ -11,11 +11,6 @@ namespace HID_PnP_Demo.Tests
     /// <summary>The main window's jobs on the relay board and ADC of the stand-in rig.</summary>
     public class RigTests
     {
-        static bool Checked(Form station, string name)
-        {
-            return Ui.Get<CheckBox>(station, name).Checked;
-        }
-
         [Fact]
         public void OpenPortsOpensBothAndClosingTheWindowClosesThem()
         {
@@ -73,13 +68,13 @@ namespace HID_PnP_Demo.Tests
             Ui.Run(() => {
                 KTA225_control station = Rig.OpenPorts();
                 Ui.Get<CheckBox>(station, "checkBoxAuto").Checked = true;
-                Assert.False(Checked(station, "checkBoxManual"));
+                Assert.False(Ui.Checked(station, "checkBoxManual"));
                 Assert.True(Ui.Get<Button>(station, "buttonStart").Visible);
                 Assert.False(Ui.Get<Button>(station, "buttonT1").Enabled);
                 Assert.False(Ui.Get<Button>(station, "buttonT19").Enabled);
 
                 Ui.Get<CheckBox>(station, "checkBoxManual").Checked = true;
-                Assert.False(Checked(station, "checkBoxAuto"));
+                Assert.False(Ui.Checked(station, "checkBoxAuto"));
                 Assert.False(Ui.Get<Button>(station, "buttonStart").Visible);
                 Assert.True(Ui.Get<Button>(station, "buttonT1").Enabled);
                 Assert.True(Ui.Get<Button>(station, "buttonT19").Enabled);
@@ -92,13 +87,13 @@ namespace HID_PnP_Demo.Tests
             Ui.Run(() => {
                 KTA225_control station = Rig.OpenPorts();
                 Ui.Click(station, "buttonT1");
-                Assert.True(Checked(station, "checkBoxP1"));
+                Assert.True(Ui.Checked(station, "checkBoxP1"));
                 Assert.Equal(Color.Lime, Ui.Get<TextBox>(station, "textBox1").BackColor);
 
                 Rig.Set("earth 300");
                 Ui.Click(station, "buttonT3");
-                Assert.True(Checked(station, "checkBoxF3"));
-                Assert.False(Checked(station, "checkBoxP3"));
+                Assert.True(Ui.Checked(station, "checkBoxF3"));
+                Assert.False(Ui.Checked(station, "checkBoxP3"));
                 Assert.Equal("00000000", Rig.Relays());
             });
             Assert.Equal(new[] { "Press OK to begin test", "Press OK to begin test" }, Ui.Messages);
@@ -111,15 +106,15 @@ namespace HID_PnP_Demo.Tests
                 KTA225_control station = Rig.OpenPorts();
                 Ui.Click(station, "buttonT4");
                 Ui.Click(station, "buttonT5");
-                Assert.True(Checked(station, "checkBoxP4") && Checked(station, "checkBoxP5"));
+                Assert.True(Ui.Checked(station, "checkBoxP4") && Ui.Checked(station, "checkBoxP5"));
                 Assert.Equal("00000011", Rig.Relays());
 
                 Rig.Set("rail24 22.5");
                 Ui.Click(station, "buttonT4");
                 Rig.Set("rail5 4.6");
                 Ui.Click(station, "buttonT5");
-                Assert.True(Checked(station, "checkBoxF4") && Checked(station, "checkBoxF5"));
-                Assert.False(Checked(station, "checkBoxP4") || Checked(station, "checkBoxP5"));
+                Assert.True(Ui.Checked(station, "checkBoxF4") && Ui.Checked(station, "checkBoxF5"));
+                Assert.False(Ui.Checked(station, "checkBoxP4") || Ui.Checked(station, "checkBoxP5"));
             });
         }
 
@@ -135,7 +130,7 @@ namespace HID_PnP_Demo.Tests
                 // 24 V reads 862 counts, 23.99 V: inside 1 V, outside 0.01 V.
                 value.Value = 0.01m;
                 Ui.Click(station, "buttonT4");
-                Assert.True(Checked(station, "checkBoxF4"));
+                Assert.True(Ui.Checked(station, "checkBoxF4"));
                 limit.SelectedIndex = 1;
                 Assert.Equal(0.25m, value.Value);
                 limit.SelectedIndex = 2;
@@ -161,13 +156,13 @@ namespace HID_PnP_Demo.Tests
                 KTA225_control station = Rig.OpenPorts();
                 FeedAdcAndCalibrateAfter(station, 10);
                 Ui.Click(station, "buttonT6");
-                Assert.True(Checked(station, "checkBoxP6"));
+                Assert.True(Ui.Checked(station, "checkBoxP6"));
                 Assert.Equal("Measured Voltage: 5", Ui.Get<Label>(station, "VotageLabel").Text);
                 Assert.False(Ui.Get<Button>(station, "calBut").Enabled);
 
                 Rig.Set("vr1 20320");
                 Ui.Click(station, "buttonT6");
-                Assert.True(Checked(station, "checkBoxF6"));
+                Assert.True(Ui.Checked(station, "checkBoxF6"));
                 Assert.Equal("Measured Voltage: 5.004", Ui.Get<Label>(station, "VotageLabel").Text);
             });
         }
@@ -182,8 +177,8 @@ namespace HID_PnP_Demo.Tests
                 Ui.Click(station, "buttonT7");
                 Assert.Equal("00100011", Rig.Relays());
                 Ui.Click(station, "buttonT8");
-                Assert.True(Checked(station, "checkBoxP7"));
-                Assert.True(Checked(station, "checkBoxF8"));
+                Assert.True(Ui.Checked(station, "checkBoxP7"));
+                Assert.True(Ui.Checked(station, "checkBoxF8"));
                 Assert.Equal("Measured Voltage: 1.988", Ui.Get<Label>(station, "VotageLabel").Text);
             });
         }
@@ -195,12 +190,12 @@ namespace HID_PnP_Demo.Tests
                 KTA225_control station = Rig.OpenPorts();
                 Ui.Answer("Yes");
                 Ui.Click(station, "buttonT18");
-                Assert.True(Checked(station, "checkBoxP18"));
+                Assert.True(Ui.Checked(station, "checkBoxP18"));
                 Assert.Equal("10111011", Rig.Relays());
                 Ui.Answer("No");
                 Ui.Click(station, "buttonT18");
-                Assert.True(Checked(station, "checkBoxF18"));
-                Assert.False(Checked(station, "checkBoxP18"));
+                Assert.True(Ui.Checked(station, "checkBoxF18"));
+                Assert.False(Ui.Checked(station, "checkBoxP18"));
             });
         }
 
@@ -212,7 +207,7 @@ namespace HID_PnP_Demo.Tests
                 Ui.Click(station, "buttonT4");
                 Ui.Click(station, "buttonT19");
                 Assert.Equal("00000000", Rig.Relays());
-                Assert.True(Checked(station, "checkBoxP19"));
+                Assert.True(Ui.Checked(station, "checkBoxP19"));
             });
         }
 
@@ -228,7 +223,7 @@ namespace HID_PnP_Demo.Tests
                 Ui.Get<CheckBox>(station, "checkBoxF18").Checked = true;
                 Ui.Answer("Yes");
                 Ui.Click(station, "buttonT20");
-                Assert.True(Checked(station, "checkBoxP18") && Checked(station, "checkBoxP20"));
+                Assert.True(Ui.Checked(station, "checkBoxP18") && Ui.Checked(station, "checkBoxP20"));
                 Assert.Equal("UNIT PASS", Ui.Get<Label>(station, "PassAllFailOne").Text);
                 Assert.Equal("00000000", Rig.Relays());
             });
@@ -247,7 +242,7 @@ namespace HID_PnP_Demo.Tests
                 Ui.Get<CheckBox>(station, "checkBoxAuto").Checked = true;
                 Ui.OnTick = () => { if (Ui.Messages.Count > 0) Ui.Click(station, "buttonCancel"); };
                 Ui.Click(station, "buttonStart");
-                Assert.True(Checked(station, "checkBoxP1"));
+                Assert.True(Ui.Checked(station, "checkBoxP1"));
                 Assert.Equal(untested, Ui.Get<TextBox>(station, "textBox2").BackColor);
                 Assert.True(Ui.Get<Button>(station, "buttonStart").Enabled);
             });

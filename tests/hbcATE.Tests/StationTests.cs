@@ -12,15 +12,10 @@ namespace HID_PnP_Demo.Tests
         const string Record = "8445,0001,1912,CT10,1,450,10,C";
         const string Header = "Date(Test), Time(Test), Product, Serial #, Version, Batch, Sample Date, Control Temp, Hyst Temp, Units, Test 1, Test 2, Test 3, Test 4, Test 5, Test 6, Test 7, Test 8, Test 9, Test 10, Test 11, Test 12, Test 13, Test 14, Test 15, Test 16, Test 17, Test 18, Test 19, Test 20, Unit Results, Notes";
 
-        static string NewLog()
-        {
-            return Path.Combine(Path.GetTempPath(), "hbc-" + Guid.NewGuid().ToString("N") + ".csv");
-        }
-
         [Fact]
         public void StartWritesTheHeaderToANewLogAndAppendsToAnExistingOne()
         {
-            string log = NewLog();
+            string log = Ui.NewLog();
             GlobalVar.GlobEEpromCurrent = Record;
             Ui.Run(() => {
                 KTA225_control station = Ui.OpenStation(log);
@@ -52,7 +47,7 @@ namespace HID_PnP_Demo.Tests
         [Fact]
         public void SaveReportWritesOneRowInTheHeadersOrderAndNextResetsTheRows()
         {
-            string log = NewLog();
+            string log = Ui.NewLog();
             GlobalVar.GlobEEpromCurrent = Record;
             Ui.Run(() => {
                 KTA225_control station = Ui.OpenStation(log);

@@ -86,6 +86,22 @@ namespace HID_PnP_Demo.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        public static string Text(Control form, string name)
+        {
+            return Get<Control>(form, name).Text;
+        }
+
+        public static bool Checked(Control form, string name)
+        {
+            return Get<CheckBox>(form, name).Checked;
+        }
+
+        /// <summary>A CSV log file name that does not exist yet.</summary>
+        public static string NewLog()
+        {
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hbc-" + Guid.NewGuid().ToString("N") + ".csv");
+        }
+
         public static void Click(Control form, string name)
         {
             Get<Button>(form, name).PerformClick();

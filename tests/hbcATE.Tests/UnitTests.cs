@@ -9,16 +9,6 @@ namespace HID_PnP_Demo.Tests
     /// <summary>The jobs that go through the program's link to the rig's HBC unit.</summary>
     public class UnitTests
     {
-        static string Text(Control form, string name)
-        {
-            return form.Controls.Find(name, true).Single().Text;
-        }
-
-        static bool Checked(Form station, string name)
-        {
-            return Ui.Get<CheckBox>(station, name).Checked;
-        }
-
         [Fact]
         public void UpdateSerialNumberReadsTheRecordSavesANewSerialAndTheWindowShowsIt()
         {
@@ -26,17 +16,17 @@ namespace HID_PnP_Demo.Tests
             string step = "get";
             Ui.Run(() => {
                 KTA225_control station = Rig.OpenPorts();
-                Assert.Equal("0001", Text(station, "serialBox"));
+                Assert.Equal("0001", Ui.Text(station, "serialBox"));
                 Ui.OnTick = () => {
                     formHBCSetup setup = Application.OpenForms.OfType<formHBCSetup>().FirstOrDefault();
                     if (setup == null) return;
                     if (step == "get") {
                         step = "read";
                         Ui.Click(setup, "RefreshBut");
-                    } else if (step == "read" && Text(setup, "HBCserialnum") == "0001") {
+                    } else if (step == "read" && Ui.Text(setup, "HBCserialnum") == "0001") {
                         Assert.Equal(new[] { "8445", "1912", "C", "Tube", "10", "1", "45", "113.0", "1", "1.8", "C", "3.10" },
-                            new[] { "HBCproduct", "HBCversion", "HBCbatch", "HBCloadBox", "HBCyoff", "HBCsamplerate", "HBCcontroltempC", "HBCcontrolTempF", "HBChysttempC", "HBCHystTempF", "HBCcfunit", "versionBox" }.Select(n => Text(setup, n)));
-                        Assert.Equal("0001", Text(setup, "serialnum"));
+                            new[] { "HBCproduct", "HBCversion", "HBCbatch", "HBCloadBox", "HBCyoff", "HBCsamplerate", "HBCcontroltempC", "HBCcontrolTempF", "HBChysttempC", "HBCHystTempF", "HBCcfunit", "versionBox" }.Select(n => Ui.Text(setup, n)));
+                        Assert.Equal("0001", Ui.Text(setup, "serialnum"));
                         Assert.Equal(45m, Ui.Get<NumericUpDown>(setup, "controltempC").Value);
                         step = "save";
                         Ui.Get<TextBox>(setup, "serialnum").Text = "0042";
@@ -46,14 +36,14 @@ namespace HID_PnP_Demo.Tests
                         Ui.Get<ComboBox>(setup, "loadBox").SelectedIndex = 1;
                         Ui.Click(setup, "SaveSetupBut");
                         step = "saved";
-                    } else if (step == "saved" && Text(setup, "HBCserialnum") == "0042") {
+                    } else if (step == "saved" && Ui.Text(setup, "HBCserialnum") == "0042") {
                         step = "done";
                         Ui.Click(setup, "Closebut");
                     }
                 };
                 Ui.Click(station, "UpSerBut");
                 Assert.Equal("done", step);
-                Assert.Equal("0042", Text(station, "serialBox"));
+                Assert.Equal("0042", Ui.Text(station, "serialBox"));
             });
             Assert.Contains("unit: record written: 8445,0042,1912,CQ10,1,375, 5,F", Rig.Console());
             Assert.Equal("8445,0042,1912,CQ10,1,375, 5,F", GlobalVar.GlobEEpromCurrent);
@@ -67,29 +57,29 @@ namespace HID_PnP_Demo.Tests
                 formHBCSetup setup = new formHBCSetup();
                 setup.Show();
                 Ui.Click(setup, "RefreshBut");
-                Assert.True(Ui.Pump(() => Text(setup, "HBCserialnum") == "0001", 3000));
+                Assert.True(Ui.Pump(() => Ui.Text(setup, "HBCserialnum") == "0001", 3000));
                 Ui.Get<NumericUpDown>(setup, "controlTempF").Value = 100;
                 Ui.Click(setup, "FactoryDefaultBut");
-                Assert.Equal(new[] { "8445", "0000", "1912", "C", "10" }, new[] { "product", "serialnum", "version", "batch", "yoff" }.Select(n => Text(setup, n)));
+                Assert.Equal(new[] { "8445", "0000", "1912", "C", "10" }, new[] { "product", "serialnum", "version", "batch", "yoff" }.Select(n => Ui.Text(setup, n)));
                 Assert.Equal(45m, Ui.Get<NumericUpDown>(setup, "controltempC").Value);
                 Assert.Equal(113m, Ui.Get<NumericUpDown>(setup, "controlTempF").Value);
 
                 Ui.Get<TextBox>(setup, "serialnum").Text = "9999";
                 Ui.Click(setup, "EditBut");
-                Assert.Equal("0001", Text(setup, "serialnum"));
+                Assert.Equal("0001", Ui.Text(setup, "serialnum"));
 
                 // The larger program's locked mode: identity fields locked, defaults are the unit's.
                 GlobalVar.ModeFlag = false;
                 formHBCSetup locked = new formHBCSetup();
                 locked.Show();
                 Assert.False(Ui.Get<TextBox>(locked, "serialnum").Enabled);
-                Assert.Equal("Reset Options", Text(locked, "FactoryDefaultBut"));
+                Assert.Equal("Reset Options", Ui.Text(locked, "FactoryDefaultBut"));
                 Ui.Click(locked, "RefreshBut");
-                Assert.True(Ui.Pump(() => Text(locked, "HBCserialnum") == "0001", 3000));
+                Assert.True(Ui.Pump(() => Ui.Text(locked, "HBCserialnum") == "0001", 3000));
                 Ui.Get<TextBox>(locked, "serialnum").Text = "9999";
                 Ui.Click(locked, "FactoryDefaultBut");
                 GlobalVar.ModeFlag = true;
-                Assert.Equal("0001", Text(locked, "serialnum"));
+                Assert.Equal("0001", Ui.Text(locked, "serialnum"));
             });
         }
 
@@ -101,16 +91,16 @@ namespace HID_PnP_Demo.Tests
                 KTA225_control station = Rig.OpenPorts();
                 Ui.Click(station, "buttonT9");
                 Ui.Click(station, "buttonT13");
-                Assert.True(Checked(station, "checkBoxP9") && Checked(station, "checkBoxP13"));
-                Assert.Equal("", Text(station, "richTextBox1"));
+                Assert.True(Ui.Checked(station, "checkBoxP9") && Ui.Checked(station, "checkBoxP13"));
+                Assert.Equal("", Ui.Text(station, "richTextBox1"));
 
                 Rig.Set("ctl40 41.2");
                 Rig.Set("ctl25 27.5");
                 Ui.Click(station, "buttonT9");
                 Ui.Click(station, "buttonT13");
-                Assert.True(Checked(station, "checkBoxF9") && Checked(station, "checkBoxF13"));
-                Assert.EndsWith(", temp wrong", Text(station, "textBox13"));
-                Assert.Equal("E3 - Control temp = 27.5, should be 25" + Environment.NewLine, Text(station, "richTextBox1"));
+                Assert.True(Ui.Checked(station, "checkBoxF9") && Ui.Checked(station, "checkBoxF13"));
+                Assert.EndsWith(", temp wrong", Ui.Text(station, "textBox13"));
+                Assert.Equal("E3 - Control temp = 27.5, should be 25" + Environment.NewLine, Ui.Text(station, "richTextBox1"));
             });
         }
 
@@ -123,12 +113,12 @@ namespace HID_PnP_Demo.Tests
                 Ui.Get<CheckBox>(station, "orTest").Checked = true;
                 DateTime start = DateTime.Now;
                 Ui.Click(station, "buttonT12");
-                Assert.True(Checked(station, "checkBoxP12"));
+                Assert.True(Ui.Checked(station, "checkBoxP12"));
                 Assert.True((DateTime.Now - start).TotalSeconds < 18);
 
                 Rig.Set("over 45");
                 Ui.Click(station, "buttonT10");
-                Assert.True(Checked(station, "checkBoxF10"));
+                Assert.True(Ui.Checked(station, "checkBoxF10"));
             });
         }
 
