@@ -1186,7 +1186,7 @@ namespace HID_PnP_Demo
             {
                 leftCal.BackColor = System.Drawing.Color.Red;
                 rightCal.BackColor = System.Drawing.Color.White;
-                tempLeft.Value = (int)(100 - ((target - val) * sens) < 100 ? 100 - ((target - val) * sens) : 0);
+                tempLeft.Value = (int)(100 - ((target - val) * sens) > 0 ? 100 - ((target - val) * sens) : 0);
                 tempRight.Value = 0;
                 calBut.BackColor = System.Drawing.Color.Red;
             }

@@ -164,6 +164,11 @@ namespace HID_PnP_Demo.Tests
                 Ui.Click(station, "buttonT6");
                 Assert.True(Ui.Checked(station, "checkBoxF6"));
                 Assert.Equal("Measured Voltage: 5.004", Ui.Get<Label>(station, "VotageLabel").Text);
+
+                Rig.Set("vr1 14000");
+                Ui.Click(station, "buttonT6");
+                Assert.True(Ui.Checked(station, "checkBoxF6"));
+                Assert.Equal("Measured Voltage: 3.448", Ui.Get<Label>(station, "VotageLabel").Text);
             });
         }
 
