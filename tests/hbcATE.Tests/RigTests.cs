@@ -138,13 +138,17 @@ namespace HID_PnP_Demo.Tests
             });
         }
 
-        /// <summary>Mono never raises DataReceived, so the test hands the window each ADC packet.</summary>
+        /// <summary>
+        /// Mono never raises DataReceived, so the test hands the window each ADC packet, as the
+        /// event would: only when bytes have arrived.
+        /// </summary>
         static void FeedAdcAndCalibrateAfter(KTA225_control station, int ticks)
         {
-            Ui.Field<SerialPort>(station, "ADCPort").DiscardInBuffer();
+            SerialPort adc = Ui.Field<SerialPort>(station, "ADCPort");
+            adc.DiscardInBuffer();
             int tick = 0;
             Ui.OnTick = () => {
-                Ui.Call(station, "ADCPort_DataReceived", null, null);
+                if (adc.BytesToRead > 0) Ui.Call(station, "ADCPort_DataReceived", null, null);
                 if (++tick % ticks == 0) Ui.Click(station, "calBut");
             };
         }
