@@ -31,7 +31,7 @@ namespace HID_PnP_Demo.Tests
 
         static void Set(Control dialog, string name, string text)
         {
-            dialog.Controls.Find(name, true)[0].Text = text;
+            Ui.Get<Control>(dialog, name).Text = text;
         }
 
         static ProceedureRec Open()

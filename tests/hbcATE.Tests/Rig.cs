@@ -15,6 +15,8 @@ namespace HID_PnP_Demo.Tests
     {
         static readonly string dir = Environment.GetEnvironmentVariable("RIG_DIR") ?? "/tmp/hbc-rig";
         static readonly string log = Path.Combine(dir, "rig.log");
+        /// <summary>The EEPROM record of the rig's unit after a reset.</summary>
+        public const string Record = "8445,0001,1912,CT10,1,450,10,C";
 
         /// <summary>Sends one line and returns the rig's answer on its console.</summary>
         public static string Set(string line)
@@ -58,7 +60,7 @@ namespace HID_PnP_Demo.Tests
             GlobalVar.EEReadRdy = false;
             GlobalVar.EEpromReadFlag = true;
             for (int i = 0; i < 500 && !GlobalVar.EEReadRdy; i++) Thread.Sleep(10);
-            Assert.Equal("8445,0001,1912,CT10,1,450,10,C", GlobalVar.GlobEEpromCurrent);
+            Assert.Equal(Record, GlobalVar.GlobEEpromCurrent);
         }
 
         /// <summary>Opens the main window on a fresh log and opens both of its ports on the rig.</summary>

@@ -223,7 +223,7 @@ namespace HID_PnP_Demo.Tests
         [Fact]
         public void Test20RetriesAFailedTestGivesTheVerdictAndSavesTheRow()
         {
-            GlobalVar.GlobEEpromCurrent = "8445,0001,1912,CT10,1,450,10,C";
+            GlobalVar.GlobEEpromCurrent = Rig.Record;
             string log = null;
             Ui.Run(() => {
                 KTA225_control station = Rig.OpenPorts();
@@ -244,7 +244,7 @@ namespace HID_PnP_Demo.Tests
         [Fact]
         public void CancelStopsTheAutoSequenceAfterTheRunningTest()
         {
-            GlobalVar.GlobEEpromCurrent = "8445,0001,1912,CT10,1,450,10,C";
+            GlobalVar.GlobEEpromCurrent = Rig.Record;
             Ui.Run(() => {
                 KTA225_control station = Rig.OpenPorts();
                 Color untested = Ui.Get<TextBox>(station, "textBox2").BackColor;

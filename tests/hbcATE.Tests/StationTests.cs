@@ -9,14 +9,13 @@ namespace HID_PnP_Demo.Tests
     /// <summary>The main window's jobs that need no serial port.</summary>
     public class StationTests
     {
-        const string Record = "8445,0001,1912,CT10,1,450,10,C";
         const string Header = "Date(Test), Time(Test), Product, Serial #, Version, Batch, Sample Date, Control Temp, Hyst Temp, Units, Test 1, Test 2, Test 3, Test 4, Test 5, Test 6, Test 7, Test 8, Test 9, Test 10, Test 11, Test 12, Test 13, Test 14, Test 15, Test 16, Test 17, Test 18, Test 19, Test 20, Unit Results, Notes";
 
         [Fact]
         public void StartWritesTheHeaderToANewLogAndAppendsToAnExistingOne()
         {
             string log = Ui.NewLog();
-            GlobalVar.GlobEEpromCurrent = Record;
+            GlobalVar.GlobEEpromCurrent = Rig.Record;
             Ui.Run(() => {
                 KTA225_control station = Ui.OpenStation(log);
                 Assert.Equal(log, Ui.Get<TextBox>(station, "fileBox").Text);
@@ -48,7 +47,7 @@ namespace HID_PnP_Demo.Tests
         public void SaveReportWritesOneRowInTheHeadersOrderAndNextResetsTheRows()
         {
             string log = Ui.NewLog();
-            GlobalVar.GlobEEpromCurrent = Record;
+            GlobalVar.GlobEEpromCurrent = Rig.Record;
             Ui.Run(() => {
                 KTA225_control station = Ui.OpenStation(log);
                 Ui.Get<CheckBox>(station, "checkBoxP2").Checked = true;
