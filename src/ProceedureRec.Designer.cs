@@ -188,6 +188,11 @@ namespace HID_PnP_Demo
             0,
             65536});
             this.numPreMedTemp.Location = new System.Drawing.Point(118, 445);
+            this.numPreMedTemp.Maximum = new decimal(new int[] {
+            120,
+            0,
+            0,
+            0});
             this.numPreMedTemp.Name = "numPreMedTemp";
             this.numPreMedTemp.Size = new System.Drawing.Size(134, 20);
             this.numPreMedTemp.TabIndex = 15;
@@ -674,6 +679,11 @@ namespace HID_PnP_Demo
             0,
             65536});
             this.numWeight.Location = new System.Drawing.Point(118, 279);
+            this.numWeight.Maximum = new decimal(new int[] {
+            100000,
+            0,
+            0,
+            0});
             this.numWeight.Name = "numWeight";
             this.numWeight.Size = new System.Drawing.Size(134, 20);
             this.numWeight.TabIndex = 9;

@@ -49,18 +49,22 @@ namespace HID_PnP_Demo.Tests
                 Set(dialog, "textCaseID", "C-17");
                 Set(dialog, "textTime", "09:30:00");
                 Set(dialog, "textName", "Rex");
-                Set(dialog, "comboSpecies", "Canine");
+                Set(dialog, "comboSpecies", "Rat");
                 Ui.Get<NumericUpDown>(dialog, "numAge").Value = 7;
-                Ui.Get<NumericUpDown>(dialog, "numWeight").Value = 12.5m;
+                Set(dialog, "comboWeightUnit", "gms");
+                Ui.Get<NumericUpDown>(dialog, "numWeight").Value = 350.5m;
+                Set(dialog, "comboPreMedTempUnit", "F");
+                Ui.Get<NumericUpDown>(dialog, "numPreMedTemp").Value = 101.5m;
                 Set(dialog, "richTextNotes", "left side");
                 Ui.Click(dialog, "butSave");
                 Assert.True(dialog.IsDisposed);
 
                 ProceedureRec next = Open();
-                Assert.Equal(new[] { "C-17", "09:30:00", "Rex", "Canine", "left side" },
+                Assert.Equal(new[] { "C-17", "09:30:00", "Rex", "Rat", "left side" },
                     new[] { Ui.Text(next, "textCaseID"), Ui.Text(next, "textTime"), Ui.Text(next, "textName"), Ui.Text(next, "comboSpecies"), Ui.Text(next, "richTextNotes") });
                 Assert.Equal(7m, Ui.Get<NumericUpDown>(next, "numAge").Value);
-                Assert.Equal(12.5m, Ui.Get<NumericUpDown>(next, "numWeight").Value);
+                Assert.Equal(350.5m, Ui.Get<NumericUpDown>(next, "numWeight").Value);
+                Assert.Equal(101.5m, Ui.Get<NumericUpDown>(next, "numPreMedTemp").Value);
                 Assert.True(Ui.Get<TextBox>(next, "textCaseID").Enabled);
             });
             Assert.Equal("C-17", Properties.Settings.Default.CaseID);
