@@ -211,6 +211,8 @@ namespace HID_PnP_Demo {
 
         private void RefreshBut_Click(object sender, EventArgs e) {
 
+            // Clears the ready flag so EEwait waits for this read instead of showing the last one.
+            GlobalVar.EEReadRdy = false;
             GlobalVar.EEpromReadFlag = true;
             EEwait.Enabled = true;
 

@@ -80,6 +80,13 @@ namespace HID_PnP_Demo.Tests
                 Ui.Click(locked, "FactoryDefaultBut");
                 GlobalVar.ModeFlag = true;
                 Assert.Equal("0001", Ui.Text(locked, "serialnum"));
+
+                // Get Current Setup again shows the unit read now, not the record read before.
+                Rig.Set("unplug");
+                Ui.Click(locked, "RefreshBut");
+                Ui.Pump(() => false, 1000);
+                Rig.Set("plug 8445,0777,1912,CT10,1,450,10,C");
+                Assert.True(Ui.Pump(() => Ui.Text(locked, "HBCserialnum") == "0777", 6000));
             });
         }
 
