@@ -33,6 +33,12 @@ namespace HID_PnP_Demo
         /// </summary>
         private double[] ARDADCVals;
         /// <summary>
+        /// The ADC packet being received and how many of its 8 bytes have arrived, so a packet
+        /// split over two receive events is completed by the second.
+        /// </summary>
+        private byte[] adcPacket = new byte[8];
+        private int adcCount;
+        /// <summary>
         /// Volts per count of the relay board's 10-bit input: 0.0048828 × 1024 ≈ 5.0 V full scale.
         /// </summary>
         private const double ADC10bitStep = (0.0048828);
@@ -355,6 +361,9 @@ namespace HID_PnP_Demo
                 try 
                 {
                     ADCPort.Open();
+                    adcCount = 0;
+                    // Subscribed once, however often the ports are closed and opened again.
+                    ADCPort.DataReceived -= ADCPort_DataReceived;
                     ADCPort.DataReceived += ADCPort_DataReceived;
                 }
                 catch (UnauthorizedAccessException) {	// Limit the possible causes of error to Unauthorized and if port is already open
@@ -366,10 +375,13 @@ namespace HID_PnP_Demo
                 catch (ArgumentException) {
                     ADCerror = true;
                 }
-                // A relay-port error is reported first. The ADC result is examined only when the
-                // relay port opened.
+                // A relay-port error is reported first, and an ADC port that opened is closed again.
+                // The ADC result is examined only when the relay port opened.
                 if (error == true) {
                     MessageBox.Show(this, "Could not open KTA255 Com Port", "Com Port Unavailable", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (ADCPort.IsOpen == true) {
+                        ADCPort.Close();
+                    }
                 }
 	            else if(ADCerror == true)
 	            {
@@ -415,26 +427,38 @@ namespace HID_PnP_Demo
         }//close btnOpenPort function
 
         /// <summary>
-        /// Runs on the serial port's worker thread, not the UI thread. It reads 8-byte chunks until
-        /// the buffer is empty, so only the last chunk read is decoded. Layout is four signed
+        /// Runs on the serial port's worker thread, not the UI thread. It reads until the buffer is
+        /// empty, filling adcPacket at the count of bytes already there, and decodes only the last
+        /// complete packet; the start of a packet still arriving waits for the next event, and
+        /// with no complete packet the readings stay as they were. Layout is four signed
         /// 16-bit values back to back. BitConverter uses the machine's byte order, which is
         /// little-endian on Windows PCs, so bytes 0x50 0x28 give 0x2850 = 10320 counts, or 1.935 V
         /// with the 16-bit step.
         /// </summary>
         private void ADCPort_DataReceived(object sender, SerialDataReceivedEventArgs e) {
-            byte[] data = new byte[8];
+            byte[] data = null;
             // Copy contents of input buffer into data array
             while(ADCPort.BytesToRead > 0) {
-                ADCPort.Read(data, 0, 8);
+                adcCount += ADCPort.Read(adcPacket, adcCount, 8 - adcCount);
+                if (adcCount == 8) {
+                    data = (byte[])adcPacket.Clone();
+                    adcCount = 0;
+                }
+            }
+            if (data == null) {
+                return;
             }
             // Convert bytes to 16 bit ints
             // Format is 4 16 bit ints following one another
-            ARDADCVals = new double[4];
+            // The new readings are filled in before they replace the old ones, so tests 6 to 8
+            // never read a half-filled array.
+            double[] vals = new double[4];
             // Index 0 is read by test 6, index 1 by test 8 and index 2 by test 7. Index 3 is
             // decoded but not read by these tests.
             for(int i = 0; i < 4; i++) {
-                ARDADCVals[i] = BitConverter.ToInt16(data, (i * 2));
+                vals[i] = BitConverter.ToInt16(data, (i * 2));
             }
+            ARDADCVals = vals;
         } //close Rx serial datacoms receieved function
 
         /// <summary>
@@ -626,11 +650,11 @@ namespace HID_PnP_Demo
             txtInstructions.SelectionColor = System.Drawing.Color.Red;
             WarningBox.Text = "WARNING: MAINS VOLTAGE ACTIVE";
             txtInstructions.SelectionColor = System.Drawing.Color.Black;
-            readAna();
+            bool readOK = readAna();
             double TwentyFourVoltActual = (Convert.ToInt32(KTAADCVals[2]) * ADC10bitStep) * ADC_24Vmultiplier;
             // Strictly less than, so a reading exactly at the tolerance fails here. Tests 6 to 8
-            // use <=.
-            if (Math.Abs(TwentyFourVoltActual - 24) < limits.TwentyFourVolt) {
+            // use <=. No reading is a fail.
+            if (readOK && Math.Abs(TwentyFourVoltActual - 24) < limits.TwentyFourVolt) {
                 checkBoxP4.Checked = true;
                 checkBoxF4.Checked = false;
                 textBox4.BackColor = System.Drawing.Color.Lime;
@@ -654,9 +678,9 @@ namespace HID_PnP_Demo
             WarningBox.Text = "WARNING: MAINS VOLTAGE ACTIVE";
             txtInstructions.SelectionColor = System.Drawing.Color.Black;
             System.Threading.Thread.Sleep(1000);    // Allow power supply time to initialise
-            readAna();
+            bool readOK = readAna();
             double FiveVoltRead = (Convert.ToInt32(KTAADCVals[3]) * ADC10bitStep) * ADC_5Vmultiplier;
-            if (Math.Abs(FiveVoltRead - 5) < limits.FiveVoltSM) {
+            if (readOK && Math.Abs(FiveVoltRead - 5) < limits.FiveVoltSM) {
                 checkBoxP5.Checked = true;
                 checkBoxF5.Checked = false;
                 textBox5.BackColor = System.Drawing.Color.Lime;
@@ -1124,12 +1148,15 @@ namespace HID_PnP_Demo
         /// <summary>
         /// Asks the relay board for its analogue inputs. The input buffer is discarded first so an
         /// older reply is not parsed. After a fixed 50 ms wait, whatever has arrived is split on
-        /// spaces. If nothing arrived or the write threw, KTAADCVals keeps the previous tokens.
+        /// spaces and true is returned. If the port is closed, the write threw or nothing arrived,
+        /// KTAADCVals is left empty and false is returned, so the test fails instead of judging an
+        /// older reading.
         /// </summary>
-        private void readAna() {
-            KTA255Port.DiscardInBuffer();
-            System.Threading.Thread.Sleep(50);
+        private bool readAna() {
+            KTAADCVals = new string[4];
             try {
+                KTA255Port.DiscardInBuffer();
+                System.Threading.Thread.Sleep(50);
                 KTA255Port.Write("@01 AI 0\r\n");  // Request analogue input readings
                 txtComPortStatus.Text = "@01 AI 0";
                 System.Threading.Thread.Sleep(50);
@@ -1138,8 +1165,10 @@ namespace HID_PnP_Demo
                     txtRX.Text = holderVal;
                     holderVal = holderVal.Replace("#01", "");
                     KTAADCVals = holderVal.Split(' ');
+                    return true;
                 }
             }catch { }
+            return false;
         }//close function readAna
 
         /// <summary>
@@ -1195,7 +1224,7 @@ namespace HID_PnP_Demo
                 leftCal.BackColor = System.Drawing.Color.White;
                 rightCal.BackColor = System.Drawing.Color.Red;
                 tempLeft.Value = 100;
-                tempRight.Value = (int)(((target - val) * sens) > 0 ? ((target - val) * sens) : 100);
+                tempRight.Value = (int)(((val - target) * sens) < 100 ? ((val - target) * sens) : 100);
                 calBut.BackColor = System.Drawing.Color.Red;
             }
             else
@@ -1225,10 +1254,10 @@ namespace HID_PnP_Demo
             int ReturnCheck;
             setRelays(0, 0, 0, 0, 0, 1, 0, 0);   // Turn earth relay on 
             System.Threading.Thread.Sleep(300);
-            readAna();            
+            bool readOK = readAna();
             double VoltRead = (Convert.ToInt32(KTAADCVals[1]) * ADC10bitStep);
-            // <= so a reading exactly at the limit passes.
-            if (VoltRead <= limits.Earth)
+            // <= so a reading exactly at the limit passes. No reading is a fail.
+            if (readOK && VoltRead <= limits.Earth)
             {
                 ReturnCheck = 1;
             }
@@ -1243,7 +1272,8 @@ namespace HID_PnP_Demo
         /// Appends one row in the header's column order. The EEPROM fields are fixed positions in
         /// GlobalVar.GlobEEpromCurrent: 0-3 product, 5-8 serial, 10-13 version, 15-18 batch, 20
         /// sample date, 22-24 control temp, 26-27 hysteresis, 29 units. If the string is null or
-        /// too short, the remaining EEPROM fields of that row are omitted and a warning is shown.
+        /// shorter than 30 characters, the eight EEPROM fields of that row are left empty, so the
+        /// test results stay under their headings, and a warning is shown.
         /// </summary>
         private void SaveReportBUT_Click(object sender, EventArgs e)
         {
@@ -1254,7 +1284,8 @@ namespace HID_PnP_Demo
                     // date(test)_time(test)_product_SN_version_batch_sampleDate_ControlTemp_HystTemp_Units-settings_TestRows_TestFaillog_Final_Notes
                     try {
                         outfile.Write(DateTime.Now.ToString("dd/MM/yyyy") + ", ");  // Date(Test), 
-                        outfile.Write(DateTime.Now.ToString("hh:mm:ss") + ", ");    // Time(Test), 
+                        outfile.Write(DateTime.Now.ToString("HH:mm:ss") + ", ");    // Time(Test), 
+                        if (GlobalVar.GlobEEpromCurrent.Length < 30) throw new FormatException();
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(0, 4) + ", ");  // Product, 
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(5, 4) + ", ");  // Serial #, 
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(10, 4) + ", "); // Version, 
@@ -1277,7 +1308,7 @@ namespace HID_PnP_Demo
                         outfile.Write(blah + ", "); // Hyst Temp,
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(29, 1) + ", "); // Units, 
                     }
-                    catch { MessageBox.Show("Warning EEPROM not setup"); }
+                    catch { outfile.Write(", , , , , , , , "); MessageBox.Show("Warning EEPROM not setup"); }
                     // Booleans are written as True or False.
                     outfile.Write(checkBoxP1.Checked + ", ");  // Test 1, 
                     outfile.Write(checkBoxP2.Checked + ", ");  // Test 2, 
@@ -1316,8 +1347,8 @@ namespace HID_PnP_Demo
 
         /// <summary>
         /// Prepares for the next unit. It offers to save when the current one is unsaved, then
-        /// resets every row. Pass boxes 17 to 19 are set ticked rather than cleared, so
-        /// AllTestsPassFail counts them as passed unless those tests run and fail.
+        /// resets every row. Pass box 19 is set ticked rather than cleared, as at start, so
+        /// AllTestsPassFail counts it as passed unless test 19 runs and fails.
         /// </summary>
         private void nxtTst_Click(object sender, EventArgs e) {
             if (!repSaved) {
@@ -1400,11 +1431,11 @@ namespace HID_PnP_Demo
 
             textBox17.BackColor = System.Drawing.Color.White;
             checkBoxF17.Checked = false;
-            checkBoxP17.Checked = true;
+            checkBoxP17.Checked = false;
 
             textBox18.BackColor = System.Drawing.Color.White;
             checkBoxF18.Checked = false;
-            checkBoxP18.Checked = true;
+            checkBoxP18.Checked = false;
 
             textBox19.BackColor = System.Drawing.Color.White;
             checkBoxF19.Checked = false;

@@ -4,7 +4,8 @@
 - Relay board on RIG_DIR/relay (socat links it to /dev/ttyUSB0): "@01 ON n" / "@01 OF n" switch
   relay n (1-8); "@01 AI 0" answers "#01 earth v24 v5 0" in ten-bit counts (0.0048828 V each).
 - High-resolution ADC on RIG_DIR/adc (/dev/ttyUSB1): every 100 ms four signed 16-bit
-  little-endian counts: VR1 (5 V reference), VR3 (aux), VR2 (control), 0.
+  little-endian counts: VR1 (5 V reference), VR3 (aux), VR2 (control), 0 ("split" sends each
+  packet in two parts).
 - HBC unit under test on RIG_DIR/unit (/dev/ttyACM0), the program's HBCLink wire format:
   "@HBC RD", "@HBC WR record", "@HBC VER", "@HBC ST", "@HBC UP".
 The relays switch the unit's sensors, so all three share one state. The operator's hands are
@@ -29,6 +30,7 @@ DEFAULTS = {
     "aux25": 25.0,    # what the unit reads on its aux sensor at 25 C
     "over": 60.0,     # an input driven over range
     "open": -40.0,    # an open-circuit sensor
+    "split": 0,       # ms between the first 3 bytes of each ADC packet and the rest (0: whole)
 }
 settings = dict(DEFAULTS)
 relays = [False] * 9          # index 1..8
@@ -159,7 +161,12 @@ def main():
         if time.time() >= next_packet:
             on = mains()
             counts = [settings["vr1"], settings["vr3"], settings["vr2"]] if on else [0, 0, 0]
-            send(adc, struct.pack("<4h", *[int(c) for c in counts], 0))
+            packet = struct.pack("<4h", *[int(c) for c in counts], 0)
+            if settings["split"]:
+                send(adc, packet[:3])
+                time.sleep(settings["split"] / 1000)
+                packet = packet[3:]
+            send(adc, packet)
             next_packet = time.time() + 0.1
 
 

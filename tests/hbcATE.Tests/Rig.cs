@@ -37,6 +37,8 @@ namespace HID_PnP_Demo.Tests
 
         public static string Relays()
         {
+            // The last relay command may still be on its way through the pseudo-terminals.
+            Thread.Sleep(200);
             return Set("show").Split(' ')[1].Substring("relays=".Length);
         }
 

@@ -1,8 +1,10 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +31,9 @@ namespace HID_PnP_Demo.Tests
 
                 Ui.Click(station, "btnOpenPort");
                 Assert.True(relay.IsOpen && adc.IsOpen);
+                // Opened a second time, the window still takes each ADC packet once.
+                EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(adc);
+                Assert.Single(events[Ui.Field<object>(adc, "data_received")].GetInvocationList());
                 Ui.Click(station, "Close");
                 Assert.False(relay.IsOpen || adc.IsOpen);
             });
@@ -90,13 +95,19 @@ namespace HID_PnP_Demo.Tests
                 Assert.True(Ui.Checked(station, "checkBoxP1"));
                 Assert.Equal(Color.Lime, Ui.Get<TextBox>(station, "textBox1").BackColor);
 
+                // With the ports closed there is no reading: a fail, not test 1's reading again.
+                Ui.Click(station, "btnOpenPort");
+                Ui.Click(station, "buttonT2");
+                Assert.True(Ui.Checked(station, "checkBoxF2"));
+                Ui.Click(station, "btnOpenPort");
+
                 Rig.Set("earth 300");
                 Ui.Click(station, "buttonT3");
                 Assert.True(Ui.Checked(station, "checkBoxF3"));
                 Assert.False(Ui.Checked(station, "checkBoxP3"));
                 Assert.Equal("00000000", Rig.Relays());
             });
-            Assert.Equal(new[] { "Press OK to begin test", "Press OK to begin test" }, Ui.Messages);
+            Assert.Equal(new[] { "Press OK to begin test", "Press OK to begin test", "Error Communicating with testing unit", "Error Communicating with testing unit", "Press OK to begin test" }, Ui.Messages);
         }
 
         [Fact]
@@ -173,6 +184,20 @@ namespace HID_PnP_Demo.Tests
                 Ui.Click(station, "buttonT6");
                 Assert.True(Ui.Checked(station, "checkBoxF6"));
                 Assert.Equal("Measured Voltage: 3.448", Ui.Get<Label>(station, "VotageLabel").Text);
+
+                // A packet that arrives in two parts is decoded once both are in.
+                Ui.OnTick = null;
+                Rig.Set("vr1 20304");
+                Rig.Set("split 50");
+                SerialPort adc = Ui.Field<SerialPort>(station, "ADCPort");
+                while (adc.BytesToRead != 3) {
+                    adc.DiscardInBuffer();
+                    Ui.Pump(() => adc.BytesToRead > 0, 1000);
+                }
+                Ui.Call(station, "ADCPort_DataReceived", null, null);
+                Assert.True(Ui.Pump(() => adc.BytesToRead > 0, 1000));
+                Ui.Call(station, "ADCPort_DataReceived", null, null);
+                Assert.Equal(new double[] { 20304, 10400, 10400, 0 }, Ui.Field<double[]>(station, "ARDADCVals"));
             });
         }
 
