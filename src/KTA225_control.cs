@@ -437,7 +437,7 @@ namespace HID_PnP_Demo
         /// </summary>
         private void ADCPort_DataReceived(object sender, SerialDataReceivedEventArgs e) {
             byte[] data = null;
-            // Copy contents of input buffer into data array
+            // Copy contents of input buffer into the packet; data takes each packet once complete
             while(ADCPort.BytesToRead > 0) {
                 adcCount += ADCPort.Read(adcPacket, adcCount, 8 - adcCount);
                 if (adcCount == 8) {
