@@ -439,8 +439,8 @@ namespace HID_PnP_Demo
             byte[] data = null;
             // Copy contents of input buffer into the packet; data takes each packet once complete
             while(ADCPort.BytesToRead > 0) {
-                adcCount += ADCPort.Read(adcPacket, adcCount, 8 - adcCount);
-                if (adcCount == 8) {
+                adcCount += ADCPort.Read(adcPacket, adcCount, adcPacket.Length - adcCount);
+                if (adcCount == adcPacket.Length) {
                     data = (byte[])adcPacket.Clone();
                     adcCount = 0;
                 }
@@ -1291,21 +1291,21 @@ namespace HID_PnP_Demo
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(10, 4) + ", "); // Version, 
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(15, 4) + ", "); // Batch,
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(20, 1) + ", "); // Sample Date, 
-                        double blah = 0;
+                        double degrees = 0;
                         try {
                             // Three digits in tenths of a degree, so "235" becomes 23.5. On a
                             // parse failure the value stays 0.
-                            blah = double.Parse(GlobalVar.GlobEEpromCurrent.Substring(22, 3));
-                            blah = blah/10; 
+                            degrees = double.Parse(GlobalVar.GlobEEpromCurrent.Substring(22, 3));
+                            degrees = degrees/10; 
                         } catch { }
-                        outfile.Write(blah + ", "); // Control Temp,
+                        outfile.Write(degrees + ", "); // Control Temp,
                         try {
                             // Two digits in tenths, so "05" becomes 0.5. On a parse failure it
                             // resets to 0.
-                            blah = double.Parse(GlobalVar.GlobEEpromCurrent.Substring(26, 2));
-                            blah = blah/10;
-                        } catch { blah = 0; }
-                        outfile.Write(blah + ", "); // Hyst Temp,
+                            degrees = double.Parse(GlobalVar.GlobEEpromCurrent.Substring(26, 2));
+                            degrees = degrees/10;
+                        } catch { degrees = 0; }
+                        outfile.Write(degrees + ", "); // Hyst Temp,
                         outfile.Write(GlobalVar.GlobEEpromCurrent.Substring(29, 1) + ", "); // Units, 
                     }
                     catch { outfile.Write(", , , , , , , , "); MessageBox.Show("Warning EEPROM not setup"); }
