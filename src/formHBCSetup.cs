@@ -79,8 +79,8 @@ namespace HID_PnP_Demo {
             }
 
             defaultUnitCombo.SelectedItem = "C";
-            controltempC.Value = (decimal)45.0;
-            hysttempC.Value = (decimal)1.0;
+            controltempC.Value = 45m;
+            hysttempC.Value = 1m;
 
         }
 
@@ -196,8 +196,8 @@ namespace HID_PnP_Demo {
             // Cuts the batch box back to its single letter once the record has been built from it.
             batch.Text = batch.Text.Substring(0, 1);
 
-            EEPROMWriterWindow PropertiesWindow = new EEPROMWriterWindow();
-            PropertiesWindow.Show();
+            EEPROMWriterWindow writerWindow = new EEPROMWriterWindow();
+            writerWindow.Show();
 
             // Blocks here while still pumping messages until the write flag is cleared, so the
             // writer window stays up for the whole write.
@@ -205,7 +205,7 @@ namespace HID_PnP_Demo {
                 Application.DoEvents();
             }
 
-            PropertiesWindow.Close();
+            writerWindow.Close();
 
         }
 
@@ -320,10 +320,10 @@ namespace HID_PnP_Demo {
         private void controltempC_ValueChanged(object sender, EventArgs e) {
 
             decimal temp = (decimal)ConvTemp.ConvTempC2F((double)controltempC.Value);
-            // Holds the value at controlTempF's maximum of 113, because NumericUpDown throws when
-            // Value is set beyond its maximum. The C and F handlers set each other, and the
-            // exchange stops once a value is set to what it already holds.
-            controlTempF.Value = (temp < 113) ? temp : 113;
+            // Holds the value at controlTempF's maximum, because NumericUpDown throws when Value
+            // is set beyond it. The C and F handlers set each other, and the exchange stops once
+            // a value is set to what it already holds.
+            controlTempF.Value = (temp < controlTempF.Maximum) ? temp : controlTempF.Maximum;
             // This hidden copy, rounded to 0.1, is the value that gets saved.
             controlTempCout.Value = Math.Round(controltempC.Value, 1);
 
@@ -332,7 +332,7 @@ namespace HID_PnP_Demo {
         private void controlTempF_ValueChanged(object sender, EventArgs e) {
 
             decimal temp = (decimal)ConvTemp.ConvTempF2C((double)controlTempF.Value);
-            controltempC.Value = (temp < 45) ? temp : 45;
+            controltempC.Value = (temp < controltempC.Maximum) ? temp : controltempC.Maximum;
             controlTempCout.Value = Math.Round(controltempC.Value, 1);
 
         }
@@ -363,7 +363,7 @@ namespace HID_PnP_Demo {
             samplerate.Value = 1;
             // Blank temperatures read from the device fall back to 45 C and 1.0 C.
             controltempC.Value = (HBCcontroltempC.Text != "") ? Convert.ToDecimal(HBCcontroltempC.Text) : 45;
-            hysttempC.Value = (HBChysttempC.Text != "") ? Convert.ToDecimal(HBChysttempC.Text) : (decimal)1.0;
+            hysttempC.Value = (HBChysttempC.Text != "") ? Convert.ToDecimal(HBChysttempC.Text) : 1m;
 
         }
 
