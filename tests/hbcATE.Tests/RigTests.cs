@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HID_PnP_Demo.Tests
 {
-    /// <summary>The main window's jobs on the relay board and ADC of the stand-in rig.</summary>
+    /// <summary>What the main window does with the relay board and ADC of the stand-in rig.</summary>
     public class RigTests
     {
         [Fact]

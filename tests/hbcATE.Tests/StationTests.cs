@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HID_PnP_Demo.Tests
 {
-    /// <summary>The main window's jobs that need no serial port.</summary>
+    /// <summary>What the main window does without a serial port.</summary>
     public class StationTests
     {
         const string Header = "Date(Test), Time(Test), Product, Serial #, Version, Batch, Sample Date, Control Temp, Hyst Temp, Units, Test 1, Test 2, Test 3, Test 4, Test 5, Test 6, Test 7, Test 8, Test 9, Test 10, Test 11, Test 12, Test 13, Test 14, Test 15, Test 16, Test 17, Test 18, Test 19, Test 20, Unit Results, Notes";

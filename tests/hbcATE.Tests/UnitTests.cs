@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HID_PnP_Demo.Tests
 {
-    /// <summary>The jobs that go through the program's link to the rig's HBC unit.</summary>
+    /// <summary>What goes through the program's link to the rig's HBC unit.</summary>
     public class UnitTests
     {
         [Fact]
